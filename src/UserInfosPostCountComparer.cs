@@ -1,13 +1,11 @@
-using System;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace Fas.Model
 {
     /// <summary>
     /// Orders users by total posts written, main posts plus replies, ascending.
     /// </summary>
-    public class UserInfosPostCountComparer : System.Collections.Generic.IComparer<UserInfos>
+    public class UserInfosPostCountComparer : IComparer<UserInfos>
     {
         public int Compare(UserInfos x, UserInfos y)
         {
