@@ -3,11 +3,11 @@ namespace Fas.Model
     //论坛分类层次，比如某论坛的是交友层次0>语言层次1>区域层次2>地区层次3
     public class ForumClassification
     {
+        private int _ClassificationId;
+        private string _ClassificationName;
         /// <summary>
         /// Id of the parent level in the classification tree.
         /// </summary>
-        private int _ClassificationId;
-        private string _ClassificationName;
         private int _ParentClassificationId;
 
         /// <summary>
