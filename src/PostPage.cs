@@ -7,7 +7,7 @@ namespace Fas.Model
     public class PostPage
     {
         private int _PageId;
-        private int _PostId;
+        private int _mainPostId;
         private int _PageNumber;
         private string _PageUrl;
         private string _Rowguid;
@@ -18,7 +18,7 @@ namespace Fas.Model
             _PageId = pageId;
             _PageNumber = pageNumber;
             _PageUrl = pageUrl;
-            _PostId = postId;
+            _mainPostId = postId;
             _Rowguid = rowguid;
         }
 
@@ -31,12 +31,12 @@ namespace Fas.Model
         }
 
         /// <summary>
-        /// Holds the id of the owning post, stored in _PostId despite the different property name.
+        /// Holds the id of the owning post.
         /// </summary>
         public int mainPostId
         {
-            get { return _PostId; }
-            set { _PostId = value; }
+            get { return _mainPostId; }
+            set { _mainPostId = value; }
         }
 
         public int PageNumber

@@ -9,7 +9,7 @@ namespace Fas.Model
     public class ReplyPost
     {
         private int _ReplyPostId;
-        private int _PostId;
+        private int _mainPostId;
         private DateTime _ReplyDate;
         private int _AuthorId;
         private string _ReplyContent;
@@ -41,8 +41,8 @@ namespace Fas.Model
         /// </summary>
         public int mainPostId
         {
-            get { return _PostId; }
-            set { _PostId = value; }
+            get { return _mainPostId; }
+            set { _mainPostId = value; }
         }
 
         public DateTime ReplyDate
