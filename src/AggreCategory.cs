@@ -7,7 +7,7 @@ namespace Fas.Model
     {
         private int _AggreCategoryId;
         /// <summary>
-        /// Per the existing note, several names may be packed here separated by commas.
+        /// Several names may be packed here, separated by commas.
         /// </summary>
         private string _AggreCategoryName;//逗号分隔AggreCategoryName
         private int _ParentId;
